@@ -161,7 +161,7 @@ public sealed partial class BalanceConfirmationPageRes : pb::IMessage<BalanceCon
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::App.Grpc.Protobuf.Common.v1.DTO.PageInfoResDto PageInfo {
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo {
         get { return pageInfo_; }
         set {
             // Assigning null clears the field, and HasPageInfo then returns false. The value is
