@@ -6,7 +6,7 @@ using sys = global::System;
 namespace App.Grpc.Protobuf.PrilaVia.v1.DTO {
 
   [global::System.Diagnostics.DebuggerDisplay("{ToString(),nq}")]
-  public sealed class UpdateBalanceConfirmationReqDto : pb::IMessage<UpdateBalanceConfirmationReqDto>, pb::IBufferMessage {
+  public sealed partial class UpdateBalanceConfirmationReqDto : pb::IMessage<UpdateBalanceConfirmationReqDto>, pb::IBufferMessage {
     private static readonly pb::MessageParser<UpdateBalanceConfirmationReqDto> _parser = new pb::MessageParser<UpdateBalanceConfirmationReqDto>(() => new UpdateBalanceConfirmationReqDto());
     private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -13,7 +13,7 @@ namespace App.Grpc.Protobuf.PrilaVia.v1.DTO;
 /// Debugger shows the JSON diagnostic form from ToString.
 /// </summary>
 [DebuggerDisplay("{ToString(),nq}")]
-public sealed class BalanceConfirmationRes : IMessage<BalanceConfirmationRes>, IEquatable<BalanceConfirmationRes>, IDeepCloneable<BalanceConfirmationRes>, IBufferMessage
+public sealed partial class BalanceConfirmationRes : IMessage<BalanceConfirmationRes>, IEquatable<BalanceConfirmationRes>, IDeepCloneable<BalanceConfirmationRes>, IBufferMessage
 {
     private static readonly MessageParser<BalanceConfirmationRes> _parser = new MessageParser<BalanceConfirmationRes>(() => new BalanceConfirmationRes());
     private UnknownFieldSet _unknownFields;
