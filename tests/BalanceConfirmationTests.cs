@@ -1,6 +1,5 @@
 using App.Grpc.Protobuf.Common.v1.DTO;
 using App.Grpc.Protobuf.PrilaVia.v1.DTO;
-using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using Xunit;
 
@@ -31,14 +30,10 @@ namespace App.Grpc.Protobuf.Tests
             message.Data.Items.Add(Result("B-1", 100.5));
             message.Data.Items.Add(Result("B-2", -3));
 
-            var fromBytes = BalanceConfirmationPageResMessage.Parser.ParseFrom(message.ToByteArray());
-            Assert.Equal(message, fromBytes);
-            Assert.Equal(-3, fromBytes.Data.Items[1].Balance);
-            Assert.Equal(5, fromBytes.Data.PageInfo.TotalCount);
-
-            var fromJson = BalanceConfirmationPageResMessage.Parser.ParseJson(JsonFormatter.Default.Format(message));
-            Assert.Equal(message, fromJson);
-            Assert.Equal("unknown", fromJson.Errors["customerId"]);
+            var back = MessageTests.RoundTrip(message, BalanceConfirmationPageResMessage.Parser);
+            Assert.Equal(-3, back.Data.Items[1].Balance);
+            Assert.Equal(5, back.Data.PageInfo.TotalCount);
+            Assert.Equal("unknown", back.Errors["customerId"]);
 
             var clone = message.Clone();
             Assert.Equal(message, clone);

@@ -12,7 +12,7 @@ namespace App.Grpc.Protobuf.Tests
     {
         static readonly Timestamp Day = Timestamp.FromDateTime(new DateTime(2026, 12, 13, 8, 30, 0, DateTimeKind.Utc));
 
-        static T RoundTrip<T>(T message, MessageParser<T> parser) where T : IMessage<T>
+        internal static T RoundTrip<T>(T message, MessageParser<T> parser) where T : IMessage<T>
         {
             var fromBytes = parser.ParseFrom(message.ToByteArray());
             Assert.Equal(message, fromBytes);
