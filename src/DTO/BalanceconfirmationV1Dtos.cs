@@ -1383,7 +1383,7 @@ public sealed partial class BalanceConfirmationPageRes : pb::IMessage<BalanceCon
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public BalanceConfirmationPageRes(BalanceConfirmationPageRes other) : this() {
-        // Clone the page info so the copy and the source never share one mutable PageInfoResDto.
+        // Clone the page info so the copy and the source never share one mutable CommonPageInfoResDto.
         // An unset source stays null, so HasPageInfo on the copy matches the source.
         pageInfo_ = other.HasPageInfo ? other.pageInfo_.Clone() : null;
         items_ = other.items_.Clone();
@@ -1426,7 +1426,7 @@ public sealed partial class BalanceConfirmationPageRes : pb::IMessage<BalanceCon
     /// <summary>Gets whether the pageInfo field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool HasPageInfo {
-        // True only while a PageInfoResDto is attached. A parsed message without field 2 leaves
+        // True only while a CommonPageInfoResDto is attached. A parsed message without field 2 leaves
         // this false.
         get { return pageInfo_ != null; }
     }
