@@ -5,7 +5,6 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
-using App.Grpc.Protobuf.PrilaVia.v1.DTO;
 
 namespace App.Grpc.Protobuf.PrilaVia.v1.DTO;
 
